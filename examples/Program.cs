@@ -18,9 +18,9 @@ class Program
             grid.Rows.Add(line.Split(','));
         }
         double debit, credit;
-        int co;
-        double total = Misc.calculateTotal(grid, 1, 2, out debit, out credit, out co);
-        Console.WriteLine("rows " + co + ", credit " + credit + ", debit " + debit + ", total " + total);
+        int rowCount;
+        double total = Misc.calculateTotal(grid, 1, 2, out debit, out credit, out rowCount);
+        Console.WriteLine("rows " + rowCount + ", credit " + credit + ", debit " + debit + ", total " + total);
         Form form = new Form { Text = "Ledger", Width = 600, Height = 300 };
         form.Controls.Add(grid);
         form.Shown += (sender, e) =>

@@ -21,24 +21,24 @@ public class Tests
     public void CalculateTotalAddsCreditsLessDebits()
     {
         double debit, credit;
-        int co;
-        double total = Misc.calculateTotal(Grid(new object[] { "a", "100", "30" }, new object[] { "b", "50", "0" }), 1, 2, out debit, out credit, out co);
+        int rowCount;
+        double total = Misc.calculateTotal(Grid(new object[] { "a", "100", "30" }, new object[] { "b", "50", "0" }), 1, 2, out debit, out credit, out rowCount);
         Assert.Equal(120, total);
         Assert.Equal(150, credit);
         Assert.Equal(30, debit);
-        Assert.Equal(2, co);
+        Assert.Equal(2, rowCount);
     }
 
     [Fact]
     public void EmptyAndNonNumericCellsAddNothingButCount()
     {
         double debit, credit;
-        int co;
-        double total = Misc.calculateTotal(Grid(new object[] { "a", "10", null }, new object[] { "b", "abc", "4" }), 1, 2, out debit, out credit, out co);
+        int rowCount;
+        double total = Misc.calculateTotal(Grid(new object[] { "a", "10", null }, new object[] { "b", "abc", "4" }), 1, 2, out debit, out credit, out rowCount);
         Assert.Equal(6, total);
         Assert.Equal(10, credit);
         Assert.Equal(4, debit);
-        Assert.Equal(2, co);
+        Assert.Equal(2, rowCount);
     }
 
     [Fact]
